@@ -111,7 +111,7 @@ namespace Java.Lang
 			if (Handle == IntPtr.Zero)
 				return;
 			lock (peers)
-				peers [IdentityHashCode (Handle)].Remove (this);
+				peers [IdentityHashCode (Handle)].RemoveAll (peer => ReferenceEquals (peer, this));
 			JNIEnv.DeleteGlobalRef (Handle);
 			Handle = IntPtr.Zero;
 		}

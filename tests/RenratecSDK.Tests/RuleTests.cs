@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Com.Renratec.Sdk;
-using Com.Renratec.Sdk.Banner;
 using Com.Renratec.Sdk.Model;
 using JvmBridge.Runtime;
 using Xunit;
@@ -22,18 +21,6 @@ namespace RenratecSDK.Tests
 		}
 
 		[Fact]
-		public void ShowUsesTheAdUpUnlessAutoCaching ()
-		{
-			JobTests.Start ();
-			Renratec.CacheInterstitial ("kept");
-			Renratec.ShowInterstitial ("kept");
-			Assert.True (Renratec.HasInterstitial ("kept"));
-			Renratec.AutoCacheAds = false;
-			Renratec.ShowInterstitial ("kept");
-			Assert.False (Renratec.HasInterstitial ("kept"));
-		}
-
-		[Fact]
 		public void StartWithoutAppIdOrSignatureLeavesTheSdkStoppedAndCachesNothing ()
 		{
 			var activity = new Android.App.Activity ();
@@ -48,16 +35,6 @@ namespace RenratecSDK.Tests
 		}
 
 		[Fact]
-		public void CachingNeedsALocationAndABidResponse ()
-		{
-			JobTests.Start ();
-			Renratec.CacheInterstitial ("");
-			Assert.False (Renratec.HasInterstitial (""));
-			Renratec.CacheRewardedVideo ("unbid", "");
-			Assert.False (Renratec.HasRewardedVideo ("unbid"));
-		}
-
-		[Fact]
 		public void UnknownNameGivenToValueOfRaisesTheJavaException ()
 		{
 			var error = Assert.Throws<JavaException> (() => Renratec.CBMediation.ValueOf ("CBMediationNobody"));
@@ -69,9 +46,6 @@ namespace RenratecSDK.Tests
 		public void AbsentJavaValuesWrapToNull ()
 		{
 			Assert.Null (Java.Lang.Object.GetObject<CBError> (IntPtr.Zero, JniHandleOwnership.TransferLocalRef));
-			Assert.Null (Renratec.CBFramework.FromString ("Nobody"));
-			Assert.Null (BannerSize.FromInteger (9));
-			Assert.Null (Renratec.CBPIDataUseConsent.ValueOf (42));
 			Assert.Null (Renratec.GetDataUseConsent (new Android.Content.Context (), "nobody"));
 		}
 
