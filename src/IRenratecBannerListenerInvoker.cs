@@ -66,7 +66,7 @@ namespace Com.Renratec.Sdk
 
 		static void n_OnAdCached_Lcom_renratec_sdk_Events_RenratecCacheEvent_Lcom_renratec_sdk_Events_RenratecCacheError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Renratec.Sdk.IRenratecBannerListener __this = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.IRenratecBannerListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Renratec.Sdk.IRenratecAdListener __this = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.IRenratecAdListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Com.Renratec.Sdk.Events.RenratecCacheEvent p0 = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.Events.RenratecCacheEvent> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Com.Renratec.Sdk.Events.RenratecCacheError p1 = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.Events.RenratecCacheError> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.OnAdCached (p0, p1);
@@ -83,7 +83,7 @@ namespace Com.Renratec.Sdk
 
 		static void n_OnAdClicked_Lcom_renratec_sdk_Events_RenratecClickEvent_Lcom_renratec_sdk_Events_RenratecClickError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Renratec.Sdk.IRenratecBannerListener __this = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.IRenratecBannerListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Renratec.Sdk.IRenratecAdListener __this = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.IRenratecAdListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Com.Renratec.Sdk.Events.RenratecClickEvent p0 = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.Events.RenratecClickEvent> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Com.Renratec.Sdk.Events.RenratecClickError p1 = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.Events.RenratecClickError> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.OnAdClicked (p0, p1);
@@ -100,7 +100,7 @@ namespace Com.Renratec.Sdk
 
 		static void n_OnAdShown_Lcom_renratec_sdk_Events_RenratecShowEvent_Lcom_renratec_sdk_Events_RenratecShowError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.Renratec.Sdk.IRenratecBannerListener __this = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.IRenratecBannerListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Renratec.Sdk.IRenratecAdListener __this = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.IRenratecAdListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Com.Renratec.Sdk.Events.RenratecShowEvent p0 = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.Events.RenratecShowEvent> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Com.Renratec.Sdk.Events.RenratecShowError p1 = global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.Events.RenratecShowError> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.OnAdShown (p0, p1);

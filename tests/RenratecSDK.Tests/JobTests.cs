@@ -32,13 +32,18 @@ namespace RenratecSDK.Tests
 	}
 
 	// An app's own listener: records what Java calls on it.
-	class AppListener : Java.Lang.Object, IRenratecBannerListener
+	class AppListener : Java.Lang.Object, IRenratecAdListener
 	{
 		public readonly List<string> Calls = new ();
 
 		public void OnAdCached (RenratecCacheEvent p0, RenratecCacheError p1) => Calls.Add ($"cached {p0 != null} {p1 != null}");
 		public void OnAdClicked (RenratecClickEvent p0, RenratecClickError p1) => Calls.Add ($"clicked {p0 != null} {p1 != null}");
 		public void OnAdShown (RenratecShowEvent p0, RenratecShowError p1) => Calls.Add ($"shown {p0.Location} {p1.ShouldRetry}");
+	}
+
+	// The same as a banner listener, which extends the ad listener.
+	class AppBannerListener : AppListener, IRenratecBannerListener
+	{
 	}
 
 	static class JavaSide
@@ -204,16 +209,17 @@ namespace RenratecSDK.Tests
 		[Fact]
 		public void ListenerReceivesWhatJavaCallsOnIt ()
 		{
-			var listener = new AppListener ();
-			var shown = new RenratecShowEvent ("home");
-			var error = new RenratecShowError (RenratecShowError.Code.NoCachedAd, true);
-			JavaSide.CallListener (listener, "onAdShown.(Lcom/renratec/sdk/Events/RenratecShowEvent;Lcom/renratec/sdk/Events/RenratecShowError;)V",
-				new JniArgumentValue (shown.Handle), new JniArgumentValue (error.Handle));
-			JavaSide.CallListener (listener, "onAdCached.(Lcom/renratec/sdk/Events/RenratecCacheEvent;Lcom/renratec/sdk/Events/RenratecCacheError;)V",
-				new JniArgumentValue (JavaSide.New ("com/renratec/sdk/Events/RenratecCacheEvent", "()V")), new JniArgumentValue (IntPtr.Zero));
-			JavaSide.CallListener (listener, "onAdClicked.(Lcom/renratec/sdk/Events/RenratecClickEvent;Lcom/renratec/sdk/Events/RenratecClickError;)V",
-				new JniArgumentValue (IntPtr.Zero), new JniArgumentValue (JavaSide.New ("com/renratec/sdk/Events/RenratecClickError", "()V")));
-			Assert.Equal (new [] { "shown home True", "cached True False", "clicked False True" }, listener.Calls);
+			foreach (var listener in new [] { new AppListener (), new AppBannerListener () }) {
+				var shown = new RenratecShowEvent ("home");
+				var error = new RenratecShowError (RenratecShowError.Code.NoCachedAd, true);
+				JavaSide.CallListener (listener, "onAdShown.(Lcom/renratec/sdk/Events/RenratecShowEvent;Lcom/renratec/sdk/Events/RenratecShowError;)V",
+					new JniArgumentValue (shown.Handle), new JniArgumentValue (error.Handle));
+				JavaSide.CallListener (listener, "onAdCached.(Lcom/renratec/sdk/Events/RenratecCacheEvent;Lcom/renratec/sdk/Events/RenratecCacheError;)V",
+					new JniArgumentValue (JavaSide.New ("com/renratec/sdk/Events/RenratecCacheEvent", "()V")), new JniArgumentValue (IntPtr.Zero));
+				JavaSide.CallListener (listener, "onAdClicked.(Lcom/renratec/sdk/Events/RenratecClickEvent;Lcom/renratec/sdk/Events/RenratecClickError;)V",
+					new JniArgumentValue (IntPtr.Zero), new JniArgumentValue (JavaSide.New ("com/renratec/sdk/Events/RenratecClickError", "()V")));
+				Assert.Equal (new [] { "shown home True", "cached True False", "clicked False True" }, listener.Calls);
+			}
 		}
 
 		[Fact]
