@@ -1551,13 +1551,13 @@ namespace Com.Renratec.Sdk
             }
 
             [Register("valueOf", "(I)Lcom/renratec/sdk/Renratec$CBPIDataUseConsent;", "")]
-            public static unsafe global::Com.Renratec.Sdk.Renratec.CBPIDataUseConsent ValueOf(int pageType)
+            public static unsafe global::Com.Renratec.Sdk.Renratec.CBPIDataUseConsent ValueOf(int value)
             {
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     // The int goes into the slot by value, so nothing needs releasing in finally.
-                    __args[0] = new JniArgumentValue(pageType);
+                    __args[0] = new JniArgumentValue(value);
                     var __rm = _members.StaticMethods.InvokeObjectMethod("valueOf.(I)Lcom/renratec/sdk/Renratec$CBPIDataUseConsent;", __args);
                     return global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.Renratec.CBPIDataUseConsent>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }

@@ -69,9 +69,9 @@ public class Renratec {
             return value;
         }
 
-        public static CBPIDataUseConsent valueOf(int pageType) {
+        public static CBPIDataUseConsent valueOf(int value) {
             for (CBPIDataUseConsent consent : values()) {
-                if (consent.value == pageType) {
+                if (consent.value == value) {
                     return consent;
                 }
             }
