@@ -12,7 +12,7 @@ namespace RenratecSDK.Tests
 		[Fact]
 		public void ShowWithoutCachedAdMakesNothingVisible ()
 		{
-			JobTests.Start ();
+			BindingTests.Start ();
 			Renratec.ShowInterstitial ("nowhere");
 			Renratec.ShowRewardedVideo ("nowhere");
 			Renratec.ShowMoreApps ("nowhere");
@@ -52,7 +52,7 @@ namespace RenratecSDK.Tests
 		[Fact]
 		public void ConsentClearedTwiceIsGoneTheSecondTime ()
 		{
-			var activity = JobTests.Start ();
+			var activity = BindingTests.Start ();
 			Renratec.AddDataUseConsent (activity, new AppConsent ("ccpa", "0"));
 			var record = Renratec.ClearDataUseConsent (activity, "ccpa");
 			Assert.Equal ("0", record.Consent);

@@ -64,7 +64,7 @@ namespace RenratecSDK.Tests
 		public static JniObjectReference SdkField (string key) => new XAPeerMembers ("com/renratec/sdk/Renratec", typeof (Renratec)).StaticFields.GetObjectValue (key);
 	}
 
-	public class JobTests
+	public class BindingTests
 	{
 		internal static Activity Start ()
 		{
